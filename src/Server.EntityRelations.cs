@@ -1,0 +1,5 @@
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+
+namespace Server {
+}

@@ -1,0 +1,11 @@
+using IdeaBlade.Persistence;
+
+namespace Server
+{
+    public class ServerPlaceholder
+    {
+        public ServerPlaceholder()
+        {
+        }
+    }
+}
