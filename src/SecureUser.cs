@@ -46,6 +46,7 @@ namespace Server {
       if (user.IsNullEntity)
         throw new Exception("User " + username + " not found.");
       user.Password = password;
+      pPersMgr.SaveChanges();
       return true;
     }
   }

@@ -129,6 +129,30 @@ namespace IdeaBlade.Persistence {
       return list;
     }
 
+    // Writes each modified entity back to its source table, keyed on its primary key, and accepts the changes.
+    public void SaveChanges() {
+      foreach (var table in mTables) {
+        var mapping = (RdbTableMappingInfo)table.TableMappingInfo;
+        var key = table.PrimaryKey[0];
+        foreach (DataRow row in table.Rows) {
+          if (row.RowState != DataRowState.Modified) continue;
+          using (var command = mConnection.CreateCommand()) {
+            var sets = new List<string>();
+            foreach (DataColumn column in table.Columns) {
+              if (!Equals(row[column, DataRowVersion.Original], row[column])) {
+                sets.Add(SourceColumnName(mapping, column.ColumnName) + " = " + AddParameter(command, row[column]));
+              }
+            }
+            if (sets.Count == 0) continue;
+            command.CommandText = "UPDATE " + mapping.SourceOwnerName + "." + mapping.SourceTableName + " SET " + string.Join(", ", sets)
+              + " WHERE " + SourceColumnName(mapping, key.ColumnName) + " = " + AddParameter(command, row[key, DataRowVersion.Original]);
+            command.ExecuteNonQuery();
+          }
+        }
+        table.AcceptChanges();
+      }
+    }
+
     private EntityTable Load(Type pEntityType, RdbQuery pQuery) {
       var getTableType = pEntityType.GetMethod("GetTableType", BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy);
       var table = (EntityTable)Activator.CreateInstance((Type)getTableType.Invoke(null, null));

@@ -111,6 +111,20 @@ namespace Server.Tests {
     }
 
     [Fact]
+    public void SetUserPasswordStoresTheNewPassword() {
+      var principal = Login("alice", "secret1", "1");
+      Assert.True(SecureUser.SetUserPassword(principal, mManager, "alice", "changed"));
+      var manager = new PersistenceManager(mConnection);
+      Assert.Equal("alice", new LoginManager().Login(new LoginCredential("alice", "changed", "1"), manager).Identity.Name);
+      var wrong = Assert.Throws<LoginException>(() => new LoginManager().Login(new LoginCredential("alice", "secret1", "1"), manager));
+      Assert.Equal(LoginExceptionType.WrongPassword, wrong.ExceptionType);
+      Assert.Equal("Alice", SecureUser.GetByUserName(manager, "alice", "1").FirstName);
+      Assert.Equal("bob", new LoginManager().Login(new LoginCredential("bob", "secret2", "1"), manager).Identity.Name);
+      var missing = Assert.Throws<Exception>(() => SecureUser.SetUserPassword(principal, mManager, "nobody", "changed"));
+      Assert.Equal("User nobody not found.", missing.Message);
+    }
+
+    [Fact]
     public void InitializeAddsOneTraceListener() {
       EntityRelations.Initialize();
       EntityRelations.Initialize();
