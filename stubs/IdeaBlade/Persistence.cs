@@ -24,10 +24,10 @@ namespace IdeaBlade.Persistence {
       IsKey = pIsKey;
     }
 
-    public string ColumnName { get; private set; }
-    public Type DataType { get; private set; }
-    public bool IsNullable { get; private set; }
-    public bool IsKey { get; private set; }
+    internal string ColumnName { get; private set; }
+    internal Type DataType { get; private set; }
+    internal bool IsNullable { get; private set; }
+    internal bool IsKey { get; private set; }
   }
 
   public class TableMappingInfo {}
@@ -88,7 +88,7 @@ namespace IdeaBlade.Persistence {
 
     public abstract string DataSourceKeyName { get; }
 
-    public TableMappingInfo TableMappingInfo { get; private set; }
+    internal TableMappingInfo TableMappingInfo { get; private set; }
 
     protected virtual TableMappingInfo CreateTableMappingInfo() {
       return null;
