@@ -4,6 +4,7 @@ using IdeaBlade.Persistence.Rdb;
 using System.Diagnostics;
 using IdeaBlade.Util;
 using System.Security.Principal;
+using Model;
 
 namespace Server {
   [Serializable]
@@ -40,8 +41,12 @@ namespace Server {
                                        params object[] pArgs) {
       var username = (string)pArgs[0];
       var password = (string)pArgs[1];
+      var identity = pPrincipal == null ? null : pPrincipal.Identity as AppIdentity;
+      if (identity == null || identity.Name != username)
+        throw new System.Security.SecurityException("The caller may not set the password of user " + username + ".");
       var qry = new RdbQuery(typeof(SecureUser));
       qry.AddClause(UserNameEntityColumn, EntityQueryOp.EQ, username);
+      qry.AddClause(EmployeeIdEntityColumn, EntityQueryOp.EQ, identity.EmployeeId);
       SecureUser user = pPersMgr.GetEntity<SecureUser>(qry);
       if (user.IsNullEntity)
         throw new Exception("User " + username + " not found.");

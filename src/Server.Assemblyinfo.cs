@@ -11,7 +11,9 @@ namespace Server {
     public static void Initialize() {
       try {
         AppHelper.Initializer.Initialize();
-      } catch {}
+      } catch (Exception e) {
+        throw new Exception("EntityRelations.Initialize failed.", e);
+      }
     }
   }
 }

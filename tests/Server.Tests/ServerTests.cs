@@ -120,8 +120,21 @@ namespace Server.Tests {
       Assert.Equal(LoginExceptionType.WrongPassword, wrong.ExceptionType);
       Assert.Equal("Alice", SecureUser.GetByUserName(manager, "alice", "1").FirstName);
       Assert.Equal("bob", new LoginManager().Login(new LoginCredential("bob", "secret2", "1"), manager).Identity.Name);
-      var missing = Assert.Throws<Exception>(() => SecureUser.SetUserPassword(principal, mManager, "nobody", "changed"));
+      var nobody = new GenericPrincipal(new AppIdentity("nobody", 9, "UserPassword"), null);
+      var missing = Assert.Throws<Exception>(() => SecureUser.SetUserPassword(nobody, mManager, "nobody", "changed"));
       Assert.Equal("User nobody not found.", missing.Message);
+    }
+
+    [Fact]
+    public void SetUserPasswordChangesOnlyTheCallersOwnAccount() {
+      AddEmployee(5, "alice", "secret5", "Alice Two", null, 2, false);
+      var bob = Login("bob", "secret2", "1");
+      Assert.Throws<System.Security.SecurityException>(() => SecureUser.SetUserPassword(bob, mManager, "alice", "taken"));
+      Assert.Throws<System.Security.SecurityException>(() => SecureUser.SetUserPassword(null, mManager, "alice", "taken"));
+      Assert.True(SecureUser.SetUserPassword(Login("alice", "secret5", "2"), mManager, "alice", "changed"));
+      var manager = new PersistenceManager(mConnection);
+      Assert.Equal(1L, ((AppIdentity)new LoginManager().Login(new LoginCredential("alice", "secret1", "1"), manager).Identity).EmployeeId);
+      Assert.Equal(5L, ((AppIdentity)new LoginManager().Login(new LoginCredential("alice", "changed", "2"), manager).Identity).EmployeeId);
     }
 
     [Fact]
