@@ -49,7 +49,7 @@ namespace Server {
 
       // build list of role names
       System.Collections.ArrayList roleNames = new System.Collections.ArrayList();
-      foreach (Role rl in user.Roles) {
+      foreach (Role rl in roles) {
         roleNames.Add(rl.Name);
       }
       return (string[])roleNames.ToArray(typeof(string));
@@ -67,7 +67,7 @@ namespace Server {
 
       // build list of role names
       System.Collections.ArrayList roleNames = new System.Collections.ArrayList();
-      foreach (Role rl in user.Roles) {
+      foreach (Role rl in roles) {
         roleNames.Add(rl.Name);
       }
       return (string[])roleNames.ToArray(typeof(string));
