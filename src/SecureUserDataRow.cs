@@ -133,7 +133,7 @@ namespace Server {
         ///  Gets or sets UserName.
         /// </summary>
         [IdeaBlade.Util.DBDataTypeAttribute(typeof(string))]
-        [IdeaBlade.Util.MaxTextLengthAttribute((int)100)]
+        [IdeaBlade.Util.MaxTextLengthAttribute(100)]
         public virtual string UserName {
             // MaxTextLength(100) is metadata as far as this class goes. The setter passes the
             // value to SetColumnValue without checking its length, so a 101-character name reaches
@@ -181,7 +181,7 @@ namespace Server {
         ///  Gets or sets Password.
         /// </summary>
         [IdeaBlade.Util.DBDataTypeAttribute(typeof(string))]
-        [IdeaBlade.Util.MaxTextLengthAttribute((int)200)]
+        [IdeaBlade.Util.MaxTextLengthAttribute(200)]
         public virtual string Password {
             get { 
                 string v;
@@ -221,7 +221,7 @@ namespace Server {
         ///  Gets or sets FirstName.
         /// </summary>
         [IdeaBlade.Util.DBDataTypeAttribute(typeof(string))]
-        [IdeaBlade.Util.MaxTextLengthAttribute((int)30)]
+        [IdeaBlade.Util.MaxTextLengthAttribute(30)]
         public virtual string FirstName {
             get { 
                 string v;
@@ -257,7 +257,7 @@ namespace Server {
         ///  Gets or sets LastName.
         /// </summary>
         [IdeaBlade.Util.DBDataTypeAttribute(typeof(string))]
-        [IdeaBlade.Util.MaxTextLengthAttribute((int)30)]
+        [IdeaBlade.Util.MaxTextLengthAttribute(30)]
         public virtual string LastName {
             get { 
                 string v;
@@ -405,7 +405,7 @@ namespace Server {
         ///  Gets or sets HomePhone.
         /// </summary>
         [IdeaBlade.Util.DBDataTypeAttribute(typeof(string))]
-        [IdeaBlade.Util.MaxTextLengthAttribute((int)12)]
+        [IdeaBlade.Util.MaxTextLengthAttribute(12)]
         public virtual string HomePhone {
             get { 
                 string v;
@@ -443,7 +443,7 @@ namespace Server {
         ///  Gets or sets MobilePhone.
         /// </summary>
         [IdeaBlade.Util.DBDataTypeAttribute(typeof(string))]
-        [IdeaBlade.Util.MaxTextLengthAttribute((int)12)]
+        [IdeaBlade.Util.MaxTextLengthAttribute(12)]
         public virtual string MobilePhone {
             get { 
                 string v;
@@ -554,7 +554,7 @@ namespace Server {
         ///  Gets or sets CommLevel.
         /// </summary>
         [IdeaBlade.Util.DBDataTypeAttribute(typeof(string))]
-        [IdeaBlade.Util.MaxTextLengthAttribute((int)10)]
+        [IdeaBlade.Util.MaxTextLengthAttribute(10)]
         public virtual string CommLevel {
             get { 
                 string v;
@@ -1032,7 +1032,7 @@ namespace Server {
         ///  Gets or sets MaritalStatus.
         /// </summary>
         [IdeaBlade.Util.DBDataTypeAttribute(typeof(string))]
-        [IdeaBlade.Util.MaxTextLengthAttribute((int)10)]
+        [IdeaBlade.Util.MaxTextLengthAttribute(10)]
         public virtual string MaritalStatus {
             get { 
                 string v;
@@ -1070,7 +1070,7 @@ namespace Server {
         ///  Gets or sets W4Claim.
         /// </summary>
         [IdeaBlade.Util.DBDataTypeAttribute(typeof(string))]
-        [IdeaBlade.Util.MaxTextLengthAttribute((int)10)]
+        [IdeaBlade.Util.MaxTextLengthAttribute(10)]
         public virtual string W4Claim {
             get { 
                 string v;
@@ -1143,7 +1143,7 @@ namespace Server {
         ///  Gets or sets CurrentLocationId.
         /// </summary>
         [IdeaBlade.Util.DBDataTypeAttribute(typeof(string))]
-        [IdeaBlade.Util.MaxTextLengthAttribute((int)10)]
+        [IdeaBlade.Util.MaxTextLengthAttribute(10)]
         public virtual string CurrentLocationId {
             get { 
                 string v;
